@@ -1,0 +1,4 @@
+namespace Common.Define.Services;
+
+public interface IApplicationContext {
+}

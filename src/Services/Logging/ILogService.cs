@@ -1,0 +1,4 @@
+namespace Common.Define.Services.Logging;
+
+public interface ILogService {
+}
